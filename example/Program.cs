@@ -16,5 +16,8 @@ internal static class Program
 			Console.WriteLine("Link: " + link);
 		foreach (var colour in new[] { SkinVariable.SoftBaseColor, SkinVariable.SoftAdBackColor, SkinVariable.FontColor, SkinVariable.LineColor })
 			Console.WriteLine("Colour: " + colour);
+		Console.WriteLine("Icon: " + Resource.icoLogo.Size);
+		foreach (var image in new[] { Resource.logo, Resource.登陆界面, Resource.POS登陆界面 })
+			Console.WriteLine("Image: " + image.Size);
 	}
 }
