@@ -33,8 +33,7 @@ namespace JalmeRix.LuckSkin
             {
                 if (object.ReferenceEquals(resourceMan, null))
                 {
-                    ResourceManager manager = new ResourceManager("JalmeRix.LuckSkin.Resource", typeof(Resource).Assembly);
-                    resourceMan = manager;
+                    resourceMan = new ResourceManager("JalmeRix.LuckSkin.Resource", typeof(Resource).Assembly);
                 }
                 return resourceMan;
             }
@@ -66,8 +65,7 @@ namespace JalmeRix.LuckSkin
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                object obj2 = ResourceManager.GetObject(StringTable.StringLookup.p(0), resourceCulture);
-                return (Icon)obj2;
+                return (Icon)ResourceManager.GetObject(StringTable.StringLookup.p(0), resourceCulture);
             }
         }
 
@@ -79,8 +77,7 @@ namespace JalmeRix.LuckSkin
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                object obj2 = ResourceManager.GetObject(StringTable.StringLookup.p(18), resourceCulture);
-                return (Bitmap)obj2;
+                return (Bitmap)ResourceManager.GetObject(StringTable.StringLookup.p(18), resourceCulture);
             }
         }
 
@@ -92,8 +89,7 @@ namespace JalmeRix.LuckSkin
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                object obj2 = ResourceManager.GetObject(StringTable.StringLookup.p(30), resourceCulture);
-                return (Bitmap)obj2;
+                return (Bitmap)ResourceManager.GetObject(StringTable.StringLookup.p(30), resourceCulture);
             }
         }
 
@@ -105,8 +101,7 @@ namespace JalmeRix.LuckSkin
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                object obj2 = ResourceManager.GetObject(StringTable.StringLookup.p(0x2a), resourceCulture);
-                return (Bitmap)obj2;
+                return (Bitmap)ResourceManager.GetObject(StringTable.StringLookup.p(0x2a), resourceCulture);
             }
         }
     }
