@@ -101,7 +101,7 @@ namespace JalmeRix.LuckSkin
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return (Bitmap)ResourceManager.GetObject(StringTable.StringLookup.p(0x2a), resourceCulture);
+                return (Bitmap)ResourceManager.GetObject(StringTable.StringLookup.p(42), resourceCulture);
             }
         }
     }

@@ -13,8 +13,8 @@ namespace JalmeRix.LuckSkin
         /// run time does not update this string.
         /// </summary>
         public static string SoftSkinEnName = (StringTable.StringLookup.p(820) + SoftAuthType.ToString());
-        public static string SoftHomeLinkUrl = StringTable.StringLookup.p(0x34a);
-        public static string SoftSkinVersion = StringTable.StringLookup.p(0x378);
+        public static string SoftHomeLinkUrl = StringTable.StringLookup.p(842);
+        public static string SoftSkinVersion = StringTable.StringLookup.p(888);
         /// <summary>
         /// This string starts out empty. Any other value must be assigned at run time.
         /// </summary>
@@ -44,7 +44,7 @@ namespace JalmeRix.LuckSkin
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return (StringTable.StringLookup.p(0x98) + SoftSkinEnName);
+                return (StringTable.StringLookup.p(152) + SoftSkinEnName);
             }
         }
 
@@ -53,7 +53,7 @@ namespace JalmeRix.LuckSkin
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return (StringTable.StringLookup.p(0x102) + SoftSkinEnName);
+                return (StringTable.StringLookup.p(258) + SoftSkinEnName);
             }
         }
 
@@ -62,7 +62,7 @@ namespace JalmeRix.LuckSkin
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return (StringTable.StringLookup.p(0x176) + SoftSkinEnName);
+                return (StringTable.StringLookup.p(374) + SoftSkinEnName);
             }
         }
 
@@ -80,7 +80,7 @@ namespace JalmeRix.LuckSkin
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return (StringTable.StringLookup.p(0x24a) + SoftSkinEnName);
+                return (StringTable.StringLookup.p(586) + SoftSkinEnName);
             }
         }
 
@@ -89,7 +89,7 @@ namespace JalmeRix.LuckSkin
             [MethodImpl(MethodImplOptions.NoInlining)]
             get
             {
-                return (StringTable.StringLookup.p(0x2b8) + SoftSkinEnName);
+                return (StringTable.StringLookup.p(696) + SoftSkinEnName);
             }
         }
     }
