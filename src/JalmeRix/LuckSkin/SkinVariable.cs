@@ -23,10 +23,10 @@ namespace JalmeRix.LuckSkin
         /// The base, advert, font and line colours share one green theme. If one is changed, the
         /// others should be adjusted to match.
         /// </summary>
-        public static Color SoftBaseColor = Color.FromArgb(0x73, 200, 0x24);
-        public static Color SoftAdBackColor = Color.FromArgb(0xbd, 0xe7, 0x69);
-        public static Color FontColor = Color.FromArgb(0x20, 0x66, 11);
-        public static Color LineColor = Color.FromArgb(190, 0xd0, 0x99);
+        public static Color SoftBaseColor = Color.FromArgb(115, 200, 36);
+        public static Color SoftAdBackColor = Color.FromArgb(189, 231, 105);
+        public static Color FontColor = Color.FromArgb(32, 102, 11);
+        public static Color LineColor = Color.FromArgb(190, 208, 153);
 
         public static string SoftHomeNoticeUrl
         {
